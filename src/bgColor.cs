@@ -1,0 +1,5 @@
+public enum bgColor
+{
+    day,
+    night
+}
